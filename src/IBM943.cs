@@ -1,12 +1,21 @@
+using System.Linq;
 namespace sun.nio.cs.ext
 {
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "sun.nio.cs.HistoricallyNamedCharset" })]
     public partial class IBM943 : java.nio.charset.Charset, HistoricallyNamedCharset
     {
+        public override java.nio.charset.CharsetDecoder newDecoder() => new Decoder();
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Static)]
         [global::IKVM.Attributes.SourceFileAttribute("IBM943.java")]
         public partial class Decoder : DBCS_IBM_ASCII_Decoder
         {
+            public Decoder()
+            {
+                mask1 = 0xFF00;
+                mask2 = 0xFF;
+                shift = 8;
+                table = new System.IO.StreamReader(typeof(IBM943).Assembly.GetManifestResourceStream("IBM943.src.IBM943.bin"), System.Text.Encoding.Unicode).ReadToEnd().Chunk(0x100).ToArray();
+            }
             /// <summary>
             /// Adds no decoding logic of its own: the base decoder consumes the buffers, and its
             /// CoderResult is returned unchanged.

@@ -1,0 +1,6 @@
+namespace sun.nio.cs
+{
+    public interface HistoricallyNamedCharset
+    {
+    }
+}
